@@ -1,0 +1,5 @@
+public interface FSMState {
+    void Enter();
+    void Stay();
+    void Exit();
+}
